@@ -1,0 +1,4 @@
+namespace TELTATRO.FilesContext.Core.Policies
+{
+	public sealed record FilePolicy(SameNameRule SameName);
+}

@@ -1,0 +1,4 @@
+namespace TELTATRO.FilesContext.Core.Previews
+{
+	public sealed record FilePreview(string RelativePath, FilePreviewKind Kind);
+}

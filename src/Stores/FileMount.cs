@@ -1,0 +1,4 @@
+namespace TELTATRO.FilesContext.Core.Stores
+{
+	public sealed record FileMount(string Name, string FullPath);
+}
