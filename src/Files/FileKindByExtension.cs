@@ -7,8 +7,6 @@ namespace TELTATRO.FilesContext.Core.Files
 	{
 		public static FileKind Of(string path)
 		{
-			FileKind result;
-
 			// Matching ignores case, so "PHOTO.JPG" is an Image. Only the last extension counts:
 			// "a.tar.gz" gives ".gz".
 			switch (Path.GetExtension(path).ToLowerInvariant())
@@ -20,27 +18,23 @@ namespace TELTATRO.FilesContext.Core.Files
 				case ".svg":
 				case ".jpeg":
 				case ".webp":
-					result = FileKind.Image;
-					break;
+					return FileKind.Image;
 
 				case ".mp4":
 				case ".mov":
 				case ".m4v":
 				case ".webm":
-					result = FileKind.Video;
-					break;
+					return FileKind.Video;
 
 				case ".mp3":
 				case ".m4a":
 				case ".wav":
 				case ".ogg":
 				case ".flac":
-					result = FileKind.Audio;
-					break;
+					return FileKind.Audio;
 
 				case ".pdf":
-					result = FileKind.PDF;
-					break;
+					return FileKind.PDF;
 
 				case ".ppt":
 				case ".doc":
@@ -53,16 +47,12 @@ namespace TELTATRO.FilesContext.Core.Files
 				case ".xlsx":
 				case ".pptx":
 				case ".md":
-					result = FileKind.Document;
-					break;
+					return FileKind.Document;
 
 				// Unlisted extensions and names with no extension at all land here.
 				default:
-					result = FileKind.Other;
-					break;
+					return FileKind.Other;
 			}
-
-			return result;
 		}
 	}
 }
